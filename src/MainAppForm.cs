@@ -109,9 +109,9 @@ namespace ConsoleDXCfg
             // Themes live in the local application data folder under ConsoleDX, and cursor
             // textures in its Textures subfolder.
             m_LocalThemePath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            m_LocalThemePath += "\\ConsoleDX\\";
+            m_LocalThemePath += Path.DirectorySeparatorChar + "ConsoleDX" + Path.DirectorySeparatorChar;
 
-            m_BaseCursorPath = m_LocalThemePath + "Textures\\";
+            m_BaseCursorPath = m_LocalThemePath + "Textures" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(m_LocalThemePath)) {
                 MessageBox.Show(Messages.GetTextMessage(MSGS.NO_CONFIGURATION_EXITING));
@@ -781,6 +781,10 @@ namespace ConsoleDXCfg
          m_WndPosValues = new Hashtable();
 
          GetThemes();
+         // With no settings folder GetThemes has shown the message and asked to exit. Going on
+         // would show it a second time, and that modal loop would swallow the exit request.
+         if (!Directory.Exists(m_LocalThemePath))
+            return;
 
          // Runs before GetCurrentTheme, which reads m_LocalThemePath + m_ConfigFile.
          // "[config=CDX_48213.mcf]" gives start after '=' and a length up to ']', so m_ConfigFile
@@ -1191,7 +1195,7 @@ namespace ConsoleDXCfg
 
         private void m_btnCreateShortcut_Click(object sender, EventArgs e) {
             // Quoted so an install path with spaces stays one target.
-            object exe = "\"" + Application.StartupPath + "\\ConsoleDX.exe\"";
+            object exe = "\"" + Path.Combine(Application.StartupPath, "ConsoleDX.exe") + "\"";
 
             m_dlgSaveFile.Title = Messages.GetTextMessage(MSGS.SAVE_SHORTCUT);
             m_dlgSaveFile.RestoreDirectory = true;

@@ -1,12 +1,32 @@
 namespace ConsoleDXCfg
 {
+    /// <summary>
+    /// Message codes for Messages.GetTextMessage.
+    /// </summary>
+    public static class MSGS
+    {
+        public const int FONT_NOT_FOUND = 1;
+        public const int PLEASE_CHOOSE_FONT = 2;
+        public const int PLEASE_CHOOSE_GLOW_TEXTURE = 3;
+        public const int PLEASE_CHOOSE_CURSOR_TEXTURE = 4;
+        public const int PLEASE_CHOOSE_SELECT_TEXTURE = 5;
+        public const int TEXTURE_FILE_NOT_FOUND = 6;
+        public const int CONTAINS_INVALID_CHARS = 7;
+        public const int NO_NAME_PROVIDED = 8;
+        public const int FILE_ERROR = 9;
+        public const int NO_CONFIGURATION_EXITING = 10;
+        public const int NOT_VALID_IMAGE = 11;
+        public const int SAVE_SHORTCUT = 12;
+        public const int MUST_BE_NUMBER_BETWEEN = 13;
+    }
+
     public static class Messages
     {
         /// <summary>
         /// Single entry point for message text; min and max are used only by MUST_BE_NUMBER_BETWEEN
         /// and ignored for every other code.
         /// </summary>
-        public static string GetTextMessage(int msg, float min, float max)
+        public static string GetTextMessage(int msg, float min = 0, float max = 0)
         {
             return GetTextMessage_EN_US(msg, min, max);
         }

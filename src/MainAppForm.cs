@@ -732,14 +732,10 @@ namespace ConsoleDXCfg
                 // The texture is a horizontal strip of 64x64 frames, so frame 15 starts at x =
                 // 960.
                 Rectangle rect = new Rectangle(64 * frame, 0, 64, 64);
-                // Upper-left, upper-right and lower-left corners map the source rectangle onto the
-                // whole 64x64 preview.
-                Point[] destinationCorners = {
-					new Point(0, 0),
-					new Point(64, 0),
-					new Point(0, 64)
-						};
-                gfx.DrawImage(SrcBitmap, destinationCorners, rect, GraphicsUnit.Pixel);
+                // The source rectangle fills the whole 64x64 preview. (Mono's GDI+ ignores the
+                // source rectangle in the overload that takes corner points.)
+                Rectangle destination = new Rectangle(0, 0, 64, 64);
+                gfx.DrawImage(SrcBitmap, destination, rect, GraphicsUnit.Pixel);
                 m_pbCursorPreview.Image = DestBitmap;
                 gfx.Dispose();
             } catch (FileNotFoundException) {
@@ -1019,11 +1015,7 @@ namespace ConsoleDXCfg
           // Draws straight onto the picture box surface; m_pbCursorPreview.Image is not changed.
           BufferedGraphics tempBufGraph = bufcontext.Allocate(m_pbCursorPreview.CreateGraphics(), m_pbCursorPreview.DisplayRectangle);
 
-          Point[] destinationCorners = {
-                        new Point(0, 0),
-                        new Point(64, 0),
-                        new Point(0, 64)
-                         };
+          Rectangle destination = new Rectangle(0, 0, 64, 64);
 
           System.Drawing.Brush solidBrush = new System.Drawing.SolidBrush(m_pbCursorPreview.BackColor);
 
@@ -1049,7 +1041,7 @@ namespace ConsoleDXCfg
                 // previous frame.
                 tempBufGraph.Graphics.FillRectangle(solidBrush, 0, 0, 64, 64);  // clear
                 rect.X = 64 * i;
-                tempBufGraph.Graphics.DrawImage(SrcBitmap, destinationCorners, rect, GraphicsUnit.Pixel);
+                tempBufGraph.Graphics.DrawImage(SrcBitmap, destination, rect, GraphicsUnit.Pixel);
                 tempBufGraph.Render();
                 System.Threading.Thread.Sleep(33);
              }

@@ -1192,6 +1192,8 @@ namespace ConsoleDXCfg
             m_dlgSaveFile.Title = Messages.GetTextMessage(MSGS.SAVE_SHORTCUT);
             m_dlgSaveFile.RestoreDirectory = true;
             m_dlgSaveFile.Filter = "Shortcuts|*.lnk";
+            // Cleared first: the dialog keeps the last name when cancelled.
+            m_dlgSaveFile.FileName = "";
             m_dlgSaveFile.ShowDialog();
 
             // A cancelled dialog leaves no ".lnk" name. "a.lnk" is the shortest accepted name, at

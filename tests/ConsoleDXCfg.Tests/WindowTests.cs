@@ -40,6 +40,11 @@ namespace ConsoleDXCfg.Tests
                 String shortcut = File.ReadAllText(lnk);
                 Assert.Contains("ConsoleDX.exe\" [config=" + config + "]", shortcut);
                 Assert.False(h.Get<Button>("m_btnModifyThisWindow").Enabled);
+
+                // A cancelled dialog writes nothing, though the dialog kept the last name.
+                h.Dialogs.Answer = f => f.Close();
+                h.Fire("m_btnCreateShortcut_Click");
+                Assert.Single(Directory.GetFiles(h.Folder, "CDX_*.mcf"));
             }
         }
 

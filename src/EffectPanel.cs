@@ -22,7 +22,7 @@ namespace ConsoleDXCfg
         // The dialog result is ignored, as on the main form's swatches.
         protected void ChooseColor(ColorDialog dlg, PictureBox swatch) {
             tcForm.Modified(true);
-            dlg.ShowDialog();
+            MainAppForm.ShowColorDialog(dlg);
             swatch.BackColor = dlg.Color;
         }
 

@@ -712,6 +712,16 @@ namespace ConsoleDXCfg
         }
 
 
+        // Shows a color dialog and leaves in its Color the color chosen with OK, or the one it had
+        // before otherwise. Mono's dialog reports the color clicked in it even after Cancel, and
+        // ignores a new Color equal to the one it last held; Color.Empty first makes it take it.
+        public static void ShowColorDialog(ColorDialog dlg) {
+            Color kept = dlg.Color;
+            Color chosen = (dlg.ShowDialog() == DialogResult.OK) ? dlg.Color : kept;
+            dlg.Color = Color.Empty;
+            dlg.Color = chosen;
+        }
+
         private void LoadCursorTextures() {
             DirectoryInfo di = new DirectoryInfo(m_BaseCursorPath);
 
@@ -1042,7 +1052,11 @@ namespace ConsoleDXCfg
                 tempBufGraph.Graphics.FillRectangle(solidBrush, 0, 0, 64, 64);  // clear
                 rect.X = 64 * i;
                 tempBufGraph.Graphics.DrawImage(SrcBitmap, destination, rect, GraphicsUnit.Pixel);
-                tempBufGraph.Render();
+                // Rendered to a Graphics of its own each frame: under Mono, drawing reaches the
+                // screen only when that Graphics is disposed.
+                Graphics screen = m_pbCursorPreview.CreateGraphics();
+                tempBufGraph.Render(screen);
+                screen.Dispose();
                 System.Threading.Thread.Sleep(33);
              }
           }
@@ -1057,7 +1071,7 @@ namespace ConsoleDXCfg
             Modified(true);
             // The dialog result is ignored. On cancel the dialog keeps its previous Color, which
             // is then reapplied.
-            m_dlgBackgroundColor.ShowDialog();
+            ShowColorDialog(m_dlgBackgroundColor);
 
             Color col = m_dlgBackgroundColor.Color;
             m_pbBackgroundColor.BackColor = col;
@@ -1235,7 +1249,7 @@ namespace ConsoleDXCfg
 
         private void pbTextGlassColor(object sender, EventArgs e) {
             Modified(true);
-            m_dlgTextGlassColor.ShowDialog();
+            ShowColorDialog(m_dlgTextGlassColor);
             m_pbTextGlassColor.BackColor = m_dlgTextGlassColor.Color;
 
             // Choosing a glass color also turns glass on.
@@ -1253,7 +1267,7 @@ namespace ConsoleDXCfg
         // Cursor Color
         private void m_pbCursorColor_Click(object sender, EventArgs e) {
             Modified(true);
-            m_dlgCursorColor.ShowDialog();
+            ShowColorDialog(m_dlgCursorColor);
 
             m_pbCursorColor.BackColor = m_dlgCursorColor.Color;
         }
@@ -1261,7 +1275,7 @@ namespace ConsoleDXCfg
         // Select Text Color
         private void m_pbSelectColor_Click(object sender, EventArgs e) {
             Modified(true);
-            m_dlgSelectColor.ShowDialog();
+            ShowColorDialog(m_dlgSelectColor);
 
             m_pbSelectColor.BackColor = m_dlgSelectColor.Color;
         }
@@ -1313,7 +1327,7 @@ namespace ConsoleDXCfg
 
         private void m_pbTextGlassColor_Click(object sender, EventArgs e) {
             Modified(true);
-            m_dlgTextGlassColor.ShowDialog();
+            ShowColorDialog(m_dlgTextGlassColor);
             m_pbTextGlassColor.BackColor = m_dlgTextGlassColor.Color;
 
             cbUseTextGlass.Checked = true;
@@ -1357,7 +1371,7 @@ namespace ConsoleDXCfg
 
         private void m_pbGlowColor_Click(object sender, EventArgs e) {
             Modified(true);
-            m_dlgColorGlow.ShowDialog();
+            ShowColorDialog(m_dlgColorGlow);
             m_pbGlowColor.BackColor = m_dlgColorGlow.Color;
 
             // Choosing a glow color also turns glow on.
@@ -1375,7 +1389,7 @@ namespace ConsoleDXCfg
 
         private void m_pbUIColor_Click(object sender, EventArgs e) {
             Modified(true);
-            m_dlgUIColor.ShowDialog();
+            ShowColorDialog(m_dlgUIColor);
 
             m_pbUIColor.BackColor = m_dlgUIColor.Color;
         }

@@ -62,6 +62,19 @@ namespace ConsoleDXCfg.Tests
             }
         }
 
+        [Fact]
+        public void CancellingAColorDialogKeepsTheSwatchAndTheSavedColor() {
+            using (FormHarness h = new FormHarness().Show()) {
+                ColorDialog dlg = h.Get<ColorDialog>("m_dlgBackgroundColor");
+                h.Dialogs.Answer = f => { dlg.Color = Color.FromArgb(150, 75, 0); f.Close(); };
+                h.Fire("m_pbBackgroundColor_Click_2");
+
+                Assert.Equal(Color.FromArgb(0, 0, 96), h.Get<PictureBox>("m_pbBackgroundColor").BackColor);
+                h.Fire("m_btnSave_Click");
+                Assert.Contains("base-bgcolor: 0,0,96; ", h.Read("Def_Blue.tcf"));
+            }
+        }
+
         // Each row: the effect as the list shows it, its name in the file, its panel, and
         // control=key=value for the panel's fields.
         public static IEnumerable<Object[]> Effects() {

@@ -30,7 +30,7 @@ namespace ConsoleDXCfg
         protected override void OnPaint(PaintEventArgs pe)
         {
             Size mygroupboxStringSize = TextRenderer.MeasureText(Text, Font);
-            Rectangle mygroupboxBorderRectangle = pe.ClipRectangle;
+            Rectangle mygroupboxBorderRectangle = ClientRectangle;
             // Shifting the top down by half the caption height makes the border line run through
             // the middle of the caption. Example: a caption 16 pixels high moves the top edge down
             // 8.
@@ -39,16 +39,18 @@ namespace ConsoleDXCfg
 
             ControlPaint.DrawBorder(pe.Graphics, mygroupboxBorderRectangle, this.ForeColor, ButtonBorderStyle.Solid);
 
-            // The rectangle comes from the clip rectangle, so on a partial repaint the caption and
-            // border follow that region rather than the whole control.
-            Rectangle mygroupboxStringRectangle = pe.ClipRectangle;
+            // The rectangle comes from the whole control, so a partial repaint draws the caption and
+            // border where they stand.
+            Rectangle mygroupboxStringRectangle = ClientRectangle;
             mygroupboxStringRectangle.X = mygroupboxStringRectangle.X + 6;
             mygroupboxStringRectangle.Width = mygroupboxStringSize.Width;
             mygroupboxStringRectangle.Height = mygroupboxStringSize.Height;
             // The background fill covers the border line under the caption. It must come after
             // DrawBorder, or the line would show through the text.
-            pe.Graphics.FillRectangle(new SolidBrush(this.BackColor), mygroupboxStringRectangle);
-            pe.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), mygroupboxStringRectangle);
+            using (SolidBrush back = new SolidBrush(this.BackColor), fore = new SolidBrush(this.ForeColor)) {
+                pe.Graphics.FillRectangle(back, mygroupboxStringRectangle);
+                pe.Graphics.DrawString(this.Text, this.Font, fore, mygroupboxStringRectangle);
+            }
         }
     }
 }

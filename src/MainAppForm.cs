@@ -514,7 +514,7 @@ namespace ConsoleDXCfg
 
         // Update values in m_ConfigValues from any changes in UI ctrls that have occured since loading 
         //   and reading applied config
-        private void UpdateThemeConfig() {
+        private Boolean UpdateThemeConfig() {
 
             // Background Color
             Color col = m_dlgBackgroundColor.Color;
@@ -581,7 +581,7 @@ namespace ConsoleDXCfg
             //  Cursor Texture
             if (m_AvailableCursors.SelectedItem == null) {
                 MessageBox.Show(Messages.GetTextMessage(MSGS.PLEASE_CHOOSE_CURSOR_TEXTURE));
-                return;
+                return false;
             }
             m_ConfigValues["cursor-texture"] = (String)m_AvailableCursors.SelectedItem;
             // Only the chosen effect's keys are refreshed; the keys of other effects keep their
@@ -679,6 +679,7 @@ namespace ConsoleDXCfg
                 m_ConfigValues["slide-folder"] = m_Slideshow.tbFolder.Text;
             }
 
+            return true;
         }
 
         // Converts a string of values separated by commas into a Color type
@@ -746,8 +747,11 @@ namespace ConsoleDXCfg
                 // source rectangle in the overload that takes corner points.)
                 Rectangle destination = new Rectangle(0, 0, 64, 64);
                 gfx.DrawImage(SrcBitmap, destination, rect, GraphicsUnit.Pixel);
+                Image shown = m_pbCursorPreview.Image;
                 m_pbCursorPreview.Image = DestBitmap;
+                if (shown != null) shown.Dispose();
                 gfx.Dispose();
+                SrcBitmap.Dispose();
             } catch (FileNotFoundException) {
                 MessageBox.Show(Messages.GetTextMessage(MSGS.TEXTURE_FILE_NOT_FOUND));
             }
@@ -767,6 +771,7 @@ namespace ConsoleDXCfg
 
                     mysize = g.MeasureString("I", font);
                     mysize2 = g.MeasureString("W", font);
+                    font.Dispose();
 
                     // At 10pt, "I" and "W" must measure the same width for the family to be
                     // listed.
@@ -902,7 +907,7 @@ namespace ConsoleDXCfg
             
         }
         
-        private void WriteConfig(String _filename) {
+        private Boolean WriteConfig(String _filename) {
             ConsoleDXCfgFile file = (ConsoleDXCfgFile)m_AvailableThemes.SelectedItem;
             
             try {
@@ -947,7 +952,9 @@ namespace ConsoleDXCfg
 
             } catch (Exception e) {
                 MessageBox.Show(Messages.GetTextMessage(MSGS.FILE_ERROR) + e.Message);
+                return false;
             }
+            return true;
         }
         
         // First runs through a simulation of clicking Save button.  
@@ -996,7 +1003,7 @@ namespace ConsoleDXCfg
             try {
                 value = System.Convert.ToInt32(m_tbDisplayFrame.Text);
 
-            } catch (FormatException) {
+            } catch (Exception) {
                 value = 0;
                 m_tbDisplayFrame.Text = "0";
             }
@@ -1009,11 +1016,12 @@ namespace ConsoleDXCfg
 
         private void m_AvailableCursors_SelectedIndexChanged(object sender, EventArgs e) {
             Modified(true);
-            // Frame 15 is shown when the frame box is empty.
+            // Frame 15 is shown when the frame box is empty or holds no frame of 0..29.
             Int32 value = 15;
+            Int32 typed;
 
-            if (m_tbDisplayFrame.Text.Length > 0 && value >= 0 && value <= 29) {
-                value = System.Convert.ToInt32(m_tbDisplayFrame.Text);
+            if (Int32.TryParse(m_tbDisplayFrame.Text, out typed) && typed >= 0 && typed <= 29) {
+                value = typed;
 
             }
             GenPreviewFrame(value, m_BaseCursorPath + (String)m_AvailableCursors.SelectedItem);            
@@ -1023,7 +1031,8 @@ namespace ConsoleDXCfg
        {
           BufferedGraphicsContext bufcontext = BufferedGraphicsManager.Current;
           // Draws straight onto the picture box surface; m_pbCursorPreview.Image is not changed.
-          BufferedGraphics tempBufGraph = bufcontext.Allocate(m_pbCursorPreview.CreateGraphics(), m_pbCursorPreview.DisplayRectangle);
+          Graphics target = m_pbCursorPreview.CreateGraphics();
+          BufferedGraphics tempBufGraph = bufcontext.Allocate(target, m_pbCursorPreview.DisplayRectangle);
 
           Rectangle destination = new Rectangle(0, 0, 64, 64);
 
@@ -1038,6 +1047,8 @@ namespace ConsoleDXCfg
           {
              MessageBox.Show(m_BaseCursorPath + (String)m_AvailableCursors.SelectedItem + Messages.GetTextMessage(MSGS.NOT_VALID_IMAGE));
              tempBufGraph.Dispose();
+             target.Dispose();
+             solidBrush.Dispose();
              return;
           }
           Rectangle rect = new Rectangle(0, 0, 64, 64);
@@ -1061,6 +1072,9 @@ namespace ConsoleDXCfg
              }
           }
           tempBufGraph.Dispose();
+          target.Dispose();
+          solidBrush.Dispose();
+          SrcBitmap.Dispose();
           bufcontext.Dispose();
 
           m_pbCursorPreview.Show();
@@ -1118,8 +1132,9 @@ namespace ConsoleDXCfg
         }
 
         private void SaveTheme(String path, String filename) {
-            // Copies the control values into m_ConfigValues before writing.
-            UpdateThemeConfig();
+            // Copies the control values into m_ConfigValues before writing. With no cursor
+            // texture nothing is written and the edits stay.
+            if (!UpdateThemeConfig()) return;
 
             String SnF = path + filename + ".tcf";
 
@@ -1225,7 +1240,8 @@ namespace ConsoleDXCfg
             // example "CDX_48213.mcf".
             configFile += rnd.Next(10000, 99999);
             configFile += ".mcf";
-            WriteConfig(m_LocalThemePath + configFile);    // create this file on user machine
+            if (!WriteConfig(m_LocalThemePath + configFile))    // create this file on user machine
+                return;
             // Later window-setting saves go to this shortcut's file instead of the previous one.
             m_ConfigFile = configFile;             // seeing as WriteConfig was ok, use this config
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +24,18 @@ namespace ConsoleDXCfg.Tests
             Action<String> prepare = folder => File.WriteAllText(Path.Combine(folder, "Hacker.tcf"),
                 File.ReadAllText(Path.Combine(folder, "Def_Blue.tcf")).Replace("background-effect: clouds", "background-effect: H4xor1"));
             using (FormHarness h = new FormHarness(prepare: prepare).Show()) {
+                // A repaint of the lower half alone still draws the border round the whole box.
+                const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+                GroupBox box = (GroupBox)typeof(Clouds).GetField("m_gbClouds", hidden).GetValue(h.Get<Clouds>("m_Clouds"));
+                using (Bitmap shot = new Bitmap(box.Width, box.Height))
+                using (Graphics g = Graphics.FromImage(shot)) {
+                    Rectangle lower = new Rectangle(0, box.Height / 2, box.Width, box.Height / 2);
+                    typeof(Control).GetMethod("OnPaint", hidden).Invoke(box, new Object[] { new PaintEventArgs(g, lower) });
+                    int top = TextRenderer.MeasureText(box.Text, box.Font).Height / 2;
+                    Assert.Equal(box.ForeColor.ToArgb(), shot.GetPixel(box.Width / 2, top).ToArgb());
+                    Assert.Equal(0, shot.GetPixel(box.Width / 2, lower.Y + top).A);
+                }
+
                 h.ChooseTheme("Sparks");
                 Particles particles = h.Get<Particles>("m_Particles");
                 Assert.Equal("150", particles.tbNumber.Text);

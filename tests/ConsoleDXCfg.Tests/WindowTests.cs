@@ -77,6 +77,9 @@ namespace ConsoleDXCfg.Tests
                 h.Fire("m_tbDisplayFrame_Leave");
                 Assert.Equal("0", frame.Text);
                 Assert.Equal(frames[0], shown());
+                frame.Text = "99999999999";
+                h.Fire("m_tbDisplayFrame_Leave");
+                Assert.Equal("0", frame.Text);
 
                 Stopwatch animation = Stopwatch.StartNew();
                 h.Fire("m_btnAnimate_Click");

@@ -816,34 +816,34 @@ namespace ConsoleDXCfg
          // The effect panels sit 3 px below and 3 px right of the effects list, in
          // m_gbThemeSettings coordinates. With the designer's location (271,31) and height 21,
          // this gives Point(274, 55).
-         Int32 usex = m_AvailableEffects.Location.Y + m_AvailableEffects.Height + 3;
-         Int32 usey = m_AvailableEffects.Location.X + 3;
+         Int32 usey = m_AvailableEffects.Location.Y + m_AvailableEffects.Height + 3;
+         Int32 usex = m_AvailableEffects.Location.X + 3;
          m_Clouds = new Clouds();
-         m_Clouds.Location = new Point(usey, usex);
+         m_Clouds.Location = new Point(usex, usey);
          m_Clouds.Parent = m_gbThemeSettings;
          m_Clouds.tcForm = this;
          m_DigitalRain = new DigitalRain();
-         m_DigitalRain.Location = new Point(usey, usex);
+         m_DigitalRain.Location = new Point(usex, usey);
          m_DigitalRain.Parent = m_gbThemeSettings;
          m_DigitalRain.tcForm = this;
          m_Stars = new Stars();
-         m_Stars.Location = new Point(usey, usex);
+         m_Stars.Location = new Point(usex, usey);
          m_Stars.Parent = m_gbThemeSettings;
          m_Stars.tcForm = this;
          m_Gradients = new Gradients();
-         m_Gradients.Location = new Point(usey, usex);
+         m_Gradients.Location = new Point(usex, usey);
          m_Gradients.Parent = m_gbThemeSettings;
          m_Gradients.tcForm = this;
          m_Slideshow = new Slideshow();
-         m_Slideshow.Location = new Point(usey, usex);
+         m_Slideshow.Location = new Point(usex, usey);
          m_Slideshow.Parent = m_gbThemeSettings;
          m_Slideshow.tcForm = this;
          m_Particles = new Particles();
-         m_Particles.Location = new Point(usey, usex);
+         m_Particles.Location = new Point(usex, usey);
          m_Particles.Parent = m_gbThemeSettings;
          m_Particles.tcForm = this;
          m_CursorParticles = new CursorParticles();
-         m_CursorParticles.Location = new Point(usey, usex);
+         m_CursorParticles.Location = new Point(usex, usey);
          m_CursorParticles.Parent = m_gbThemeSettings;
          m_CursorParticles.tcForm = this;
 

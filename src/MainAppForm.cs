@@ -213,12 +213,8 @@ namespace ConsoleDXCfg
                             // below ignores case.
                             LoadFonts();
 
-                            String str1 = Value;
                             foreach (String str2 in m_AvailableFonts.Items) {
-                                String strcomp1 = str2.ToLower();
-                                String strcomp2 = str1.ToLower();
-
-                                if (strcomp1 == strcomp2)
+                                if (str2.ToLower() == Value.ToLower())
                                     m_AvailableFonts.SelectedItem = str2;
                             }
                             // No installed monospaced font matched, so the first listed font is
@@ -229,10 +225,8 @@ namespace ConsoleDXCfg
                             }
                         }
                         if (KeyWord == "font-size") {
-                            String str1 = Value;
-
                             foreach (String str in m_FontSizes.Items) {
-                                if (str == str1) {
+                                if (str == Value) {
                                     m_FontSizes.SelectedItem = str;
                                 }
                             }
@@ -351,10 +345,9 @@ namespace ConsoleDXCfg
 
             // Cursor Texture                    
             LoadCursorTextures();
-            string str1 = (string)m_ConfigValues["cursor-texture"];
             // A texture name that is not in the list leaves no selection, and UpdateThemeConfig
             // then asks for a cursor.
-            m_AvailableCursors.SelectedItem = str1;
+            m_AvailableCursors.SelectedItem = m_ConfigValues["cursor-texture"];
 
             itemcol = GetColorFromString((String)m_ConfigValues["cursor-color"]);
             m_dlgCursorColor.Color = itemcol;
@@ -583,7 +576,7 @@ namespace ConsoleDXCfg
                 MessageBox.Show(Messages.GetTextMessage(MSGS.PLEASE_CHOOSE_CURSOR_TEXTURE));
                 return false;
             }
-            m_ConfigValues["cursor-texture"] = (String)m_AvailableCursors.SelectedItem;
+            m_ConfigValues["cursor-texture"] = m_AvailableCursors.SelectedItem;
             // Only the chosen effect's keys are refreshed; the keys of other effects keep their
             // loaded values. The blank first entry matches no branch and leaves background-effect
             // unchanged.
@@ -693,8 +686,7 @@ namespace ConsoleDXCfg
             int g = System.Convert.ToInt32(strArray[1]);
             int b = System.Convert.ToInt32(strArray[2]);
 
-            Color retval = Color.FromArgb(r, g, b);
-            return retval;
+            return Color.FromArgb(r, g, b);
         }
 
         // Used for form validation
@@ -766,11 +758,8 @@ namespace ConsoleDXCfg
                 // it.
                 if (family.IsStyleAvailable(FontStyle.Regular)) {
                     Font font = new Font(family, 10);
-                    SizeF mysize = new SizeF();
-                    SizeF mysize2 = new SizeF();
-
-                    mysize = g.MeasureString("I", font);
-                    mysize2 = g.MeasureString("W", font);
+                    SizeF mysize = g.MeasureString("I", font);
+                    SizeF mysize2 = g.MeasureString("W", font);
                     font.Dispose();
 
                     // At 10pt, "I" and "W" must measure the same width for the family to be
@@ -934,7 +923,7 @@ namespace ConsoleDXCfg
                 f.WriteLine("winleft:" + m_tbXstart.Text + ";");
                 f.WriteLine("winright:" + m_tbYstart.Text + ";");
                 f.WriteLine("font-size:" + m_FontSizes.SelectedItem + ";");
-                f.WriteLine("font-face:" + (String)m_AvailableFonts.SelectedItem + ";");
+                f.WriteLine("font-face:" + m_AvailableFonts.SelectedItem + ";");
                 f.WriteLine("horiz-buffer:" + m_tbHorizBuffer.Text + ";");
                 f.WriteLine("vert-buffer:" + m_tbTotalBufferLines.Text + ";");
                 f.WriteLine("horiz-display:" + m_tbScreenCols.Text + ";");
@@ -974,8 +963,6 @@ namespace ConsoleDXCfg
          m_btnSave_Click(sender, e);
 
          IntPtr winHandle;
-         IntPtr WParam = (IntPtr)0;
-         IntPtr LParam = (IntPtr)0;
 
 
          // Finds the console by window class. A zero handle means no console is running, and only
@@ -985,7 +972,7 @@ namespace ConsoleDXCfg
          if (winHandle.ToInt32() != 0)
          {
             // SendMessage waits until the console window has handled the message.
-            SendMessage(winHandle, TM_RESETVIEW, WParam, LParam);
+            SendMessage(winHandle, TM_RESETVIEW, IntPtr.Zero, IntPtr.Zero);
          }
 
          m_btnApply.Enabled = true;
@@ -1010,7 +997,7 @@ namespace ConsoleDXCfg
 
             // Frames 0..29 match the 30-frame strip. Other values show nothing.
             if (value >= 0 && value <= 29) {
-                GenPreviewFrame(value, m_BaseCursorPath + (String)m_AvailableCursors.SelectedItem);
+                GenPreviewFrame(value, m_BaseCursorPath + m_AvailableCursors.SelectedItem);
             }
         }
 
@@ -1024,7 +1011,7 @@ namespace ConsoleDXCfg
                 value = typed;
 
             }
-            GenPreviewFrame(value, m_BaseCursorPath + (String)m_AvailableCursors.SelectedItem);            
+            GenPreviewFrame(value, m_BaseCursorPath + m_AvailableCursors.SelectedItem);            
         }
 
        private void m_btnAnimate_Click(object sender, EventArgs e)
@@ -1041,11 +1028,11 @@ namespace ConsoleDXCfg
           Image SrcBitmap = null;
           try
           {
-             SrcBitmap = Image.FromFile(m_BaseCursorPath + (String)m_AvailableCursors.SelectedItem);
+             SrcBitmap = Image.FromFile(m_BaseCursorPath + m_AvailableCursors.SelectedItem);
           }
           catch (Exception)
           {
-             MessageBox.Show(m_BaseCursorPath + (String)m_AvailableCursors.SelectedItem + Messages.GetTextMessage(MSGS.NOT_VALID_IMAGE));
+             MessageBox.Show(m_BaseCursorPath + m_AvailableCursors.SelectedItem + Messages.GetTextMessage(MSGS.NOT_VALID_IMAGE));
              tempBufGraph.Dispose();
              target.Dispose();
              solidBrush.Dispose();
@@ -1216,7 +1203,7 @@ namespace ConsoleDXCfg
 
         private void m_btnCreateShortcut_Click(object sender, EventArgs e) {
             // Quoted so an install path with spaces stays one target.
-            object exe = "\"" + Path.Combine(Application.StartupPath, "ConsoleDX.exe") + "\"";
+            String exe = "\"" + Path.Combine(Application.StartupPath, "ConsoleDX.exe") + "\"";
 
             m_dlgSaveFile.Title = Messages.GetTextMessage(MSGS.SAVE_SHORTCUT);
             m_dlgSaveFile.RestoreDirectory = true;
@@ -1249,7 +1236,7 @@ namespace ConsoleDXCfg
             IWshRuntimeLibrary.IWshShortcut MyShortcut;
             MyShortcut = (IWshRuntimeLibrary.IWshShortcut)WshShell.CreateShortcut(saveFile);
             MyShortcut.Description = "Launch ConsoleDXCfg";
-            MyShortcut.TargetPath = (String)exe;
+            MyShortcut.TargetPath = exe;
             // Uses the same "[config=...]" form that Form1_Load parses.
             MyShortcut.Arguments = "[config="+configFile+"]";
             MyShortcut.Save();

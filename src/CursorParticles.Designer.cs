@@ -34,7 +34,7 @@ namespace ConsoleDXCfg
             this.tbNumber = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.tbLifetime = new System.Windows.Forms.TextBox();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.cbMultiColored = new System.Windows.Forms.CheckBox();
             this.label4 = new System.Windows.Forms.Label();
             this.pbParticleColor = new System.Windows.Forms.PictureBox();
             this.dlgParticleColor = new System.Windows.Forms.ColorDialog();
@@ -53,7 +53,7 @@ namespace ConsoleDXCfg
             this.m_gbCursorParticles.Controls.Add(this.tbNumber);
             this.m_gbCursorParticles.Controls.Add(this.label3);
             this.m_gbCursorParticles.Controls.Add(this.tbLifetime);
-            this.m_gbCursorParticles.Controls.Add(this.checkBox1);
+            this.m_gbCursorParticles.Controls.Add(this.cbMultiColored);
             this.m_gbCursorParticles.Controls.Add(this.label4);
             this.m_gbCursorParticles.Controls.Add(this.pbParticleColor);
             this.m_gbCursorParticles.Controls.Add(this.label5);
@@ -111,15 +111,15 @@ namespace ConsoleDXCfg
             this.tbLifetime.TabIndex = 2;
             this.tbLifetime.TextChanged += new System.EventHandler(this.Field_Changed);
             // 
-            // checkBox1
+            // cbMultiColored
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(15, 110);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.TabIndex = 3;
-            this.checkBox1.Text = "Multi-colored Particles";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.Field_Changed);
+            this.cbMultiColored.AutoSize = true;
+            this.cbMultiColored.Location = new System.Drawing.Point(15, 110);
+            this.cbMultiColored.Name = "cbMultiColored";
+            this.cbMultiColored.TabIndex = 3;
+            this.cbMultiColored.Text = "Multi-colored Particles";
+            this.cbMultiColored.UseVisualStyleBackColor = true;
+            this.cbMultiColored.CheckedChanged += new System.EventHandler(this.Field_Changed);
             // 
             // label4
             // 
@@ -188,7 +188,7 @@ namespace ConsoleDXCfg
         public System.Windows.Forms.TextBox tbNumber;
         private System.Windows.Forms.Label label3;
         public System.Windows.Forms.TextBox tbLifetime;
-        public System.Windows.Forms.CheckBox checkBox1;
+        public System.Windows.Forms.CheckBox cbMultiColored;
         private System.Windows.Forms.Label label4;
         public System.Windows.Forms.PictureBox pbParticleColor;
         public System.Windows.Forms.ColorDialog dlgParticleColor;

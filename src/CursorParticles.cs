@@ -16,7 +16,7 @@ namespace ConsoleDXCfg
             tbSpeed.Text = "10";
             tbNumber.Text = "50";
             tbLifetime.Text = "3";
-            checkBox1.Checked = false;
+            cbMultiColored.Checked = false;
             dlgParticleColor.Color = Color.White;
             pbParticleColor.BackColor = dlgParticleColor.Color;
             tbOpacity.Text = "50";

@@ -492,9 +492,9 @@ namespace ConsoleDXCfg
                 m_CursorParticles.tbLifetime.Text = (String)m_ConfigValues["cparticle-lifetime"];
                 Color col = GetColorFromString((String)m_ConfigValues["cparticle-color"]);
                 if (((String)m_ConfigValues["cparticle-multi"]) == "yes")
-                    m_CursorParticles.checkBox1.Checked = true;
+                    m_CursorParticles.cbMultiColored.Checked = true;
                 else
-                    m_CursorParticles.checkBox1.Checked = false;
+                    m_CursorParticles.cbMultiColored.Checked = false;
 
                 m_CursorParticles.pbParticleColor.BackColor = col;
                 m_CursorParticles.dlgParticleColor.Color = col;
@@ -656,7 +656,7 @@ namespace ConsoleDXCfg
                 m_ConfigValues["cparticle-speed"] = m_CursorParticles.tbSpeed.Text;
                 m_ConfigValues["cparticle-number"] = m_CursorParticles.tbNumber.Text;
                 m_ConfigValues["cparticle-lifetime"] = m_CursorParticles.tbLifetime.Text;
-                m_ConfigValues["cparticle-multi"] = (m_CursorParticles.checkBox1.Checked ? "yes" : "no");
+                m_ConfigValues["cparticle-multi"] = (m_CursorParticles.cbMultiColored.Checked ? "yes" : "no");
                 m_ConfigValues["curpart-opacity"] = m_CursorParticles.tbOpacity.Text;
             }
 

@@ -97,7 +97,7 @@ namespace ConsoleDXCfg.Tests
             yield return new Object[] { "Gradients", "gradients", "m_Gradients", "tbRotPerHour=grad-speed=51 dlgColor1=grad-color1=10,11,12 dlgColor2=grad-color2=13,14,15" };
             yield return new Object[] { "Slideshow", "slideshow", "m_Slideshow", "tbDisplaySeconds=slide-time=61 tbFileFilter=slide-target=*.png tbFolder=slide-folder=/srv/pictures" };
             yield return new Object[] { "Particles", "particles", "m_Particles", "tbSpeed=particle-speed=71 tbNumber=particle-number=72 tbRPH=particle-rph=73 tbLifetime=particle-lifetime=74 m_Styles=particle-technique=Sparkle dlgParticleColor=particle-color=16,17,18 tbOpacity=particle-opacity=75" };
-            yield return new Object[] { "Crazy Cursors", "cursors", "m_CursorParticles", "tbSpeed=cparticle-speed=81 tbNumber=cparticle-number=82 tbLifetime=cparticle-lifetime=83 checkBox1=cparticle-multi=yes dlgParticleColor=cparticle-color=19,20,21 tbOpacity=curpart-opacity=84" };
+            yield return new Object[] { "Crazy Cursors", "cursors", "m_CursorParticles", "tbSpeed=cparticle-speed=81 tbNumber=cparticle-number=82 tbLifetime=cparticle-lifetime=83 cbMultiColored=cparticle-multi=yes dlgParticleColor=cparticle-color=19,20,21 tbOpacity=curpart-opacity=84" };
         }
 
         static Object Field(UserControl panel, String name) {
